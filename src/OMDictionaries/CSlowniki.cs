@@ -1,0 +1,14 @@
+using System;
+
+namespace OMDictionaries
+{
+    /// <summary>
+    /// Słowniki aplikacji
+    /// </summary>
+    public class CSlowniki
+    {
+        public CSlowniki()
+        {
+        }
+    }
+}
