@@ -78,7 +78,6 @@ namespace GWOPApp.Classes
             }
             else if (c is TabPage)
             {
-                TabPage tpb = (TabPage)c;
                 c.BackColor = controlColor;
             }
             else if (c is DataGridView)
@@ -91,17 +90,14 @@ namespace GWOPApp.Classes
             }
             else if (c is CheckBox)
             {
-                CheckBox cbx = (CheckBox)c;
                 c.ForeColor = fontColor;
             }
             else if (c is RadioButton)
             {
-                RadioButton rbtn = (RadioButton)c;
                 c.ForeColor = fontColor;
             }
             else if (c.GetType().ToString() == "GWOPControls.OM_Panel")
             {
-                OM_Panel panelO = (OM_Panel)c;
                 c.BackColor = controlColor;
             }
 
