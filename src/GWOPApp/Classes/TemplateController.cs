@@ -19,7 +19,7 @@ namespace GWOPApp.Classes
 
         private readonly Color backgroundColorNiewidomi = Color.Black;
         private readonly Color fontColorNiewidomi = Color.GreenYellow;
-        private readonly Color backgroundColorNormal = Color.FromArgb(Convert.ToInt32(4), Convert.ToInt32(60), Convert.ToInt32(135));
+        private readonly Color backgroundColorNormal = Color.FromArgb(4, 60, 135);
         private readonly Color fontColorNormal = Color.White;
 
         /// <summary>
@@ -59,12 +59,13 @@ namespace GWOPApp.Classes
             {
                 fontColor = fontColorNiewidomi;
                 controlColor = backgroundColorNiewidomi;
-                dataGridViewColor = backgroundColorNiewidomi;            }
+                dataGridViewColor = backgroundColorNiewidomi;
+            }
             else
             {
                 fontColor = fontColorNormal;
                 controlColor = backgroundColorNormal;
-                dataGridViewColor = Color.FromArgb(Convert.ToInt32(4), Convert.ToInt32(60), Convert.ToInt32(135)); ;
+                dataGridViewColor = backgroundColorNormal;
             }
 
             // RÓŻNE KONTROLKI
